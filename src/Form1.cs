@@ -254,9 +254,9 @@ namespace IPSubnettingWinForms
             // Calcolo quanti bit aggiuntivi servono
             int extraBits = 0;
             int blockSize = 1;
-            // The loop stops at /32, so newPrefix never goes past 32 even when more subnets are
-            // requested than there are addresses.
-            while (blockSize < numSubnets && (basePrefix + extraBits) < 32)
+            // The loop goes at most one step past /32, so a request the base can't hold ends
+            // with newPrefix 33.
+            while (blockSize < numSubnets && (basePrefix + extraBits) <= 32)
             {
                 blockSize <<= 1;
                 extraBits++;
@@ -270,7 +270,7 @@ namespace IPSubnettingWinForms
             }
 
             uint newMask = MaskFromPrefix(newPrefix);
-            uint subnetSize = (uint)(1 << (32 - newPrefix));
+            uint subnetSize = (uint)(1L << (32 - newPrefix));
             // The subnet count is rounded up to a power of two. For example, a request for 3
             // subnets produces 4.
             int actualSubnets = 1 << extraBits;

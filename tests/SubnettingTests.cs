@@ -57,6 +57,34 @@ namespace IPSubnettingWinForms.Tests
             }
         }
 
+        [Fact]
+        public void StaticReportsMoreSubnetsThanTheBaseHolds()
+        {
+            using (var app = new FormDriver())
+            {
+                app.Base("10.0.0.0", "30");
+                app["txtNumSubnets"] = "8";
+                app.Click("btnCalcolaStatico");
+
+                Assert.Contains("Impossibile creare così tante sottoreti con questo prefisso di partenza.", app.Output);
+                Assert.DoesNotContain("--- Subnet", app.Output);
+            }
+        }
+
+        [Fact]
+        public void StaticSlash0BlockCoversTheWholeSpace()
+        {
+            using (var app = new FormDriver())
+            {
+                app.Base("0.0.0.0", "0");
+                app["txtNumSubnets"] = "1";
+                app.Click("btnCalcolaStatico");
+
+                Assert.Contains(Block("--- Subnet 1 ---", "Network:   0.0.0.0", "Broadcast: 255.255.255.255",
+                    "Host min:  0.0.0.1", "Host max:  255.255.255.254"), app.Output);
+            }
+        }
+
         [Theory]
         [InlineData("0")]
         [InlineData("due")]
