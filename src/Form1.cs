@@ -348,8 +348,8 @@ namespace IPSubnettingWinForms
                 uint net = currentNet;
                 uint broadcast = net + blockSize - 1;
 
-                // Controllo se entra nella rete base
-                if (broadcast > baseBroadcast)
+                // Controllo se entra nella rete base (dopo 255.255.255.255 currentNet riparte da 0)
+                if (broadcast > baseBroadcast || net < baseNetwork)
                 {
                     sb.AppendLine($"[ERRORE] Non c'è spazio sufficiente per {rich.nome} nella rete base.");
                     sb.AppendLine();

@@ -152,15 +152,17 @@ namespace IPSubnettingWinForms.Tests
             }
         }
 
-        [Fact]
-        public void VlsmStopsWhenNoSpaceIsLeft()
+        [Theory]
+        [InlineData("192.168.1.0")]
+        [InlineData("255.255.255.0")]
+        public void VlsmStopsWhenNoSpaceIsLeft(string baseIp)
         {
             using (var app = new FormDriver())
             {
-                app.Base("192.168.1.0", "24");
-                app.Vlsm("Uno;100\nDue;100\nTre;100\nQuattro;10");
+                app.Base(baseIp, "24");
+                app.Vlsm("Uno;100\nDue;100\nTre;10\nQuattro;10");
 
-                Assert.Contains("Network:       192.168.1.128", app.Output);
+                Assert.Contains("Rete: Due", app.Output);
                 Assert.Contains("[ERRORE] Non c'è spazio sufficiente per Tre nella rete base.", app.Output);
                 Assert.DoesNotContain("Quattro", app.Output);
             }
