@@ -34,8 +34,7 @@ namespace IPSubnettingWinForms.Tests
             {
                 Assert.Equal(caption, app.MessageCaption(() => app.Base(ip, cidr)));
                 Assert.Equal("", app["lblNetwork"]);
-                app["txtNumSubnets"] = "2";
-                Assert.Equal("Attenzione", app.MessageCaption(() => app.Click("btnCalcolaStatico")));
+                Assert.Equal("Attenzione", app.MessageCaption(() => app.Static("2")));
             }
         }
 

@@ -57,6 +57,12 @@ namespace IPSubnettingWinForms.Tests
             Click("btnCalcolaBase");
         }
 
+        public void Static(string count)
+        {
+            this["txtNumSubnets"] = count;
+            Click("btnCalcolaStatico");
+        }
+
         public void Vlsm(string lines)
         {
             Find<RadioButton>("rbVlsm").Checked = true;

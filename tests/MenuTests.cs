@@ -27,8 +27,7 @@ namespace IPSubnettingWinForms.Tests
                     Assert.Equal("", app[name]);
                 Assert.True(app.Find<RadioButton>("rbStatico").Checked);
                 Assert.False(app.Find<GroupBox>("grpVlsm").Enabled);
-                app["txtNumSubnets"] = "2";
-                Assert.Equal("Attenzione", app.MessageCaption(() => app.Click("btnCalcolaStatico")));
+                Assert.Equal("Attenzione", app.MessageCaption(() => app.Static("2")));
             }
         }
 

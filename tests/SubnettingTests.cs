@@ -29,8 +29,7 @@ namespace IPSubnettingWinForms.Tests
             using (var app = new FormDriver())
             {
                 app.Base("192.168.1.77", "24");
-                app["txtNumSubnets"] = "3";
-                app.Click("btnCalcolaStatico");
+                app.Static("3");
 
                 Assert.Contains("Nuovo prefisso: /26", app.Output);
                 Assert.Contains("Subnet mask:   255.255.255.192", app.Output);
@@ -48,8 +47,7 @@ namespace IPSubnettingWinForms.Tests
             using (var app = new FormDriver())
             {
                 app.Base("10.0.0.0", "30");
-                app["txtNumSubnets"] = "4";
-                app.Click("btnCalcolaStatico");
+                app.Static("4");
 
                 Assert.Contains("Host per subnet: 0 (prefisso /31 o /32)", app.Output);
                 Assert.Contains(Block("--- Subnet 4 ---", "Network:   10.0.0.3", "Broadcast: 10.0.0.3"), app.Output);
@@ -63,8 +61,7 @@ namespace IPSubnettingWinForms.Tests
             using (var app = new FormDriver())
             {
                 app.Base("10.0.0.0", "30");
-                app["txtNumSubnets"] = "8";
-                app.Click("btnCalcolaStatico");
+                app.Static("8");
 
                 Assert.Contains("Impossibile creare così tante sottoreti con questo prefisso di partenza.", app.Output);
                 Assert.DoesNotContain("--- Subnet", app.Output);
@@ -77,8 +74,7 @@ namespace IPSubnettingWinForms.Tests
             using (var app = new FormDriver())
             {
                 app.Base("0.0.0.0", "0");
-                app["txtNumSubnets"] = "1";
-                app.Click("btnCalcolaStatico");
+                app.Static("1");
 
                 Assert.Contains(Block("--- Subnet 1 ---", "Network:   0.0.0.0", "Broadcast: 255.255.255.255",
                     "Host min:  0.0.0.1", "Host max:  255.255.255.254"), app.Output);
@@ -93,9 +89,8 @@ namespace IPSubnettingWinForms.Tests
             using (var app = new FormDriver())
             {
                 app.Base("192.168.1.0", "24");
-                app["txtNumSubnets"] = count;
 
-                Assert.Equal("Errore", app.MessageCaption(() => app.Click("btnCalcolaStatico")));
+                Assert.Equal("Errore", app.MessageCaption(() => app.Static(count)));
             }
         }
 
@@ -184,9 +179,7 @@ namespace IPSubnettingWinForms.Tests
         {
             using (var app = new FormDriver())
             {
-                app["txtNumSubnets"] = "2";
-
-                Assert.Equal("Attenzione", app.MessageCaption(() => app.Click("btnCalcolaStatico")));
+                Assert.Equal("Attenzione", app.MessageCaption(() => app.Static("2")));
                 Assert.Equal("Attenzione", app.MessageCaption(() => app.Vlsm("LAN;10")));
                 Assert.Equal("", app.Output);
             }
