@@ -253,12 +253,12 @@ namespace IPSubnettingWinForms
 
             // Calcolo quanti bit aggiuntivi servono
             int extraBits = 0;
-            int blockSize = 1;
+            int subnetCount = 1;
             // The loop goes at most one step past /32, so a request the base can't hold ends
             // with newPrefix 33.
-            while (blockSize < numSubnets && (basePrefix + extraBits) <= 32)
+            while (subnetCount < numSubnets && (basePrefix + extraBits) <= 32)
             {
-                blockSize <<= 1;
+                subnetCount <<= 1;
                 extraBits++;
             }
 
