@@ -182,8 +182,7 @@ namespace IPSubnettingWinForms
                 return;
             }
 
-            string risultato = CalcolaSubnettingStatico(_networkAddress, _cidr, numSubnets);
-            txtOutput.Text = risultato;
+            txtOutput.Text = CalcolaSubnettingStatico(_networkAddress, _cidr, numSubnets);
         }
 
         private void btnCalcolaVlsm_Click(object sender, EventArgs e)
@@ -226,8 +225,7 @@ namespace IPSubnettingWinForms
                 return;
             }
 
-            string risultato = CalcolaVlsm(_networkAddress, _cidr, richieste);
-            txtOutput.Text = risultato;
+            txtOutput.Text = CalcolaVlsm(_networkAddress, _cidr, richieste);
         }
 
         #endregion
